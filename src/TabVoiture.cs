@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace norroLin.Views
+{
+    public class TabVoiture : ContentPage
+    {
+    }
+}
